@@ -14,8 +14,6 @@ namespace Welvitec.SharedResources.Properties {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        public static string Properties { get; }
-        
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resources() {
         }
