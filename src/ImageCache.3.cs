@@ -334,6 +334,7 @@ namespace Welvitec.SharedResources
             svgIcons.Add(new SvgImageItem { Id = UIItemId.VideoObjectsSpecialtiesPartitionConnectorAudioToVideoTx, Image = videoObjectsSpecialties });
             svgIcons.Add(new SvgImageItem { Id = UIItemId.VideoObjectsSpecialtiesPartitionConnectorAudioToVideoRx, Image = videoObjectsSpecialties });
             svgIcons.Add(new SvgImageItem { Id = UIItemId.VideoObjectsSpecialtiesSplitPassThroughCustomBlock, Image = videoObjectsSpecialties });
+            svgIcons.Add(new SvgImageItem { Id = UIItemId.VideoObjectsSpecialtiesJsonLayoutCreator, Image = videoObjectsSpecialties });
 
             // The system view shares the select and text images with the audio and video palettes.
             svgIcons.Add(new SvgImageItem { Id = UIItemId.SystemViewSelect, Image = audioObjectsSelect });
