@@ -1,5 +1,7 @@
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using Xunit;
 using Welvitec.SharedResources.Properties;
 
@@ -11,6 +13,17 @@ namespace Welvitec.SharedResources.Tests {
 			Assert.Equal("Devices after partition [partition_naming] will be included in system compilation.\nAre you sure you want to continue?",
 				Resources.EquipmentExceedsEquipmentTableLimitsDuringCompilation);
 			Assert.Equal("A - Device No. 3", string.Format(Resources.DeviceIDFmtString, "A", 3));
+		}
+
+		[Fact]
+		public void EveryStringPropertyReturnsANonEmptyValue() {
+			var empty = typeof(Resources).GetProperties(BindingFlags.Public | BindingFlags.Static)
+				.Where(property => property.PropertyType == typeof(string))
+				.Where(property => string.IsNullOrEmpty((string)property.GetValue(null)))
+				.Select(property => property.Name)
+				.ToList();
+
+			Assert.Empty(empty);
 		}
 
 		[Fact]
