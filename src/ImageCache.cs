@@ -151,6 +151,7 @@ namespace Welvitec.SharedResources
                 ThemeSvgImagesLight = themedSvgImages;
                 ThemeSvgImagesDark = null;
             }
+            ThemeSvgImages = themedSvgImages;
 
             // False tells SetDisplayMode that one theme is still missing and must be loaded on the
             // first switch.
@@ -194,7 +195,7 @@ namespace Welvitec.SharedResources
             const int itemHeight = 32;   // The total vertical space allocated for each svg
 
             // Create a dummy font to measure text width without requiring a device.
-            Font labelFont = new Font("Arial", 12, FontStyle.Regular, GraphicsUnit.Pixel);
+            using Font labelFont = new Font("Arial", 12, FontStyle.Regular, GraphicsUnit.Pixel);
             // The width has to be known before the bitmap is created, so every label is measured
             // first on a throwaway 1x1 surface.
             float maxTextWidth = 0;

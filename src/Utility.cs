@@ -23,8 +23,12 @@ namespace Welvitec.SharedResources {
 		public static Image LoadImage(Assembly assembly, string resourceName) {
 			Image result = null;
 			using(Stream stream = assembly.GetManifestResourceStream(resourceName)) {
-				if(stream != null)
-					result = Image.FromStream(stream);
+				if(stream != null) {
+					// The image reads from its stream for as long as it lives, so it gets a copy that is never closed.
+					MemoryStream copy = new MemoryStream();
+					stream.CopyTo(copy);
+					result = Image.FromStream(copy);
+				}
 			}
 			return result;
 		}

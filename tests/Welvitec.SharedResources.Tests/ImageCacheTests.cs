@@ -18,9 +18,11 @@ namespace Welvitec.SharedResources.Tests {
 		[Fact]
 		public void SingleThemeStartLoadsTheOtherThemeOnceOnTheFirstSwitch() {
 			var cache = new ImageCache(DisplayMode.Light);
-			cache.SetDisplayMode(DisplayMode.Light);
 			var light = cache.ThemeSvgImages;
+			Assert.NotNull(light);
 			Assert.All(light.Values, item => Assert.NotNull(item.Image));
+			cache.SetDisplayMode(DisplayMode.Light);
+			Assert.Same(light, cache.ThemeSvgImages);
 
 			cache.SetDisplayMode(DisplayMode.Dark);
 			var dark = cache.ThemeSvgImages;
