@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Reflection;
-using DevExpress.Utils;
 using DevExpress.Utils.Svg;
 
 namespace Welvitec.SharedResources {

@@ -1,4 +1,3 @@
-using DevExpress.Utils.Svg;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

@@ -1,9 +1,7 @@
 namespace Welvitec.SharedResources {
     using DevExpress.Utils.Svg;
     using System.Collections.Generic;
-    using System.Drawing;
     using System.Reflection;
-    using DevExpress.Utils;
 
     public partial class ImageCache {
         /// <summary>

@@ -1,9 +1,4 @@
 namespace Welvitec.SharedResources.Properties {
-    using System.CodeDom.Compiler;
-    using System.Resources;
-    using System.Runtime.CompilerServices;
-    
-    
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
