@@ -120,13 +120,11 @@ namespace Welvitec.SharedResources
             // swaps ThemeSvgImages.
             OtherThemeLoaded = true;
             //Load the SVG images
-            List<SvgImageItem> svgImages = LoadSvgImages(assembly);
             // ToDictionary throws ArgumentException on a duplicate UIItemId, so each embedded
             // image needs a unique Id.
-            SvgImages = svgImages.ToDictionary(image => image.Id, image => image);
+            SvgImages = LoadSvgImages(assembly).ToDictionary(image => image.Id, image => image);
             //load the standard images
-            List<ImageItem> imageItems = LoadImages(assembly);
-            Images = imageItems.ToDictionary(image => image.Id, image => image);
+            Images = LoadImages(assembly).ToDictionary(image => image.Id, image => image);
         }
 
         /// <summary>
@@ -157,11 +155,9 @@ namespace Welvitec.SharedResources
             // first switch.
             OtherThemeLoaded = false;
             //Load the SVG images
-            List<SvgImageItem> svgImages = LoadSvgImages(assembly);
-            SvgImages = svgImages.ToDictionary(image => image.Id, image => image);
+            SvgImages = LoadSvgImages(assembly).ToDictionary(image => image.Id, image => image);
             //load the standard images
-            List<ImageItem> imageItems = LoadImages(assembly);
-            Images = imageItems.ToDictionary(image => image.Id, image => image);
+            Images = LoadImages(assembly).ToDictionary(image => image.Id, image => image);
         }
         #endregion
 
@@ -182,7 +178,7 @@ namespace Welvitec.SharedResources
             // Bitmap constructor rejects.
             if (images == null || images.Count == 0)
             {
-                System.Console.WriteLine("No SvgImage objects provided to render.");
+                Console.WriteLine("No SvgImage objects provided to render.");
                 return;
             }
 
@@ -257,7 +253,7 @@ namespace Welvitec.SharedResources
 
                             // --- 3b. Draw the Text Label ---
                             // Calculate vertical position to center the text within its block
-                            float textY = yOffset + (itemHeight - (labelFont.Height)) / 2f;
+                            float textY = yOffset + (itemHeight - labelFont.Height) / 2f;
 
                             // Draw the string, positioning it after the icon and padding
                             graphics.DrawString(images[i].Id.ToString(), labelFont, textBrush, iconSize + padding, textY);
